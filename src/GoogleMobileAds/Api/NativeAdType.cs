@@ -1,0 +1,13 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// Represents the native ad types. 
+    /// </summary>
+    public enum NativeAdType
+    {
+        /// <summary>
+        /// Custom native ad.
+        /// </summary>
+        CustomTemplate
+    }
+}
