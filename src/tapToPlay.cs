@@ -267,9 +267,10 @@ public class tapToPlay : MonoBehaviour {
         level1Control.letter11INT = 0000;
         level1Control.letter12INT = 0000;
 
-        // Sets the level only in memory and stores no levelAtual key, so Continue still finds 0
-        // until something else saves the level.
+        // Stores level 1 as well, as every other way into "level1" does: the level scene's DataSave
+        // reads levelAtual back from PlayerPrefs.
         GameModeControlllerNEW.levelAtual = 1;
+        PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
         SceneManager.LoadScene("level1");
     }
 
