@@ -492,21 +492,7 @@ public class level1Control : MonoBehaviour
                     if (contadorWin >= 1f)
                     { //DA PLAYERPREF 0 PARA USAR COMO BASE
 
-                        PlayerPrefs.SetInt("Tip1View", 0);
-                        PlayerPrefs.SetInt("Tip2View", 0);
-                        PlayerPrefs.SetInt("Tip3View", 0);
-                        PlayerPrefs.SetInt("letter1", 0);
-                        PlayerPrefs.SetInt("letter2", 0);
-                        PlayerPrefs.SetInt("letter3", 0);
-                        PlayerPrefs.SetInt("letter4", 0);
-                        PlayerPrefs.SetInt("letter5", 0);
-                        PlayerPrefs.SetInt("letter6", 0);
-                        PlayerPrefs.SetInt("letter7", 0);
-                        PlayerPrefs.SetInt("letter8", 0);
-                        PlayerPrefs.SetInt("letter9", 0);
-                        PlayerPrefs.SetInt("letter10", 0);
-                        PlayerPrefs.SetInt("letter11", 0);
-                        PlayerPrefs.SetInt("letter12", 0);
+                        limparChavesSalvas();
 
                     }
                     if (contadorWin >= 2f)
@@ -524,56 +510,11 @@ public class level1Control : MonoBehaviour
                             // also starts on the new level.
                             GameModeControlllerNEW.levelAtual++;
                             PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
-                            // These fields are static and survive SceneManager.LoadScene. They
-                            // have to be reset here, or the reloaded level would inherit the
-                            // revealed letters, tips and typed fields of the one just won.
-                            tip1Exibido = false; //Vai recarregar a Level1, e zerar todas as verificações de comando.
-                            tip2Exibido = false;
-                            tip3Exibido = false;
-                            sorteado1 = false;
-                            sorteado2 = false;
-                            sorteado3 = false;
-                            sorteado4 = false;
-                            sorteado5 = false;
-                            sorteado6 = false;
-                            sorteado7 = false;
-                            sorteado8 = false;
-                            sorteado9 = false;
-                            sorteado10 = false;
-                            sorteado11 = false;
-                            sorteado12 = false;
-                            field1Typed = false;
-                            field2Typed = false;
-                            field3Typed = false;
-                            field4Typed = false;
-                            field5Typed = false;
-                            field6Typed = false;
-                            field7Typed = false;
-                            field8Typed = false;
-                            field9Typed = false;
-                            field10Typed = false;
-                            field11Typed = false;
-                            field12Typed = false;
-                            letter1INT = 0;
-                            letter2INT = 0;
-                            letter3INT = 0;
-                            letter4INT = 0;
-                            letter5INT = 0;
-                            letter6INT = 0;
-                            letter7INT = 0;
-                            letter8INT = 0;
-                            letter9INT = 0;
-                            letter10INT = 0;
-                            letter11INT = 0;
-                            letter12INT = 0;
-                            tip1ExibidoINT = 0;
-                            tip2ExibidoINT = 0;
-                            tip3ExibidoINT = 0;
+                            limparLevel();
                             // Instance fields such as contadorWin and acertoMizeravi do not need
                             // resetting, because the reload creates a new instance of this
                             // component.
                             contador8 = 0;
-                            ultimoTYped = false;
 
                             // Every level reuses the scene "level1". The content differs only
                             // through gabarito and GameModeControlllerNEW.levelAtual.
@@ -1152,6 +1093,81 @@ public class level1Control : MonoBehaviour
             // again.
             liberarVerifFullLetters = false;
         }
+    }
+    /// <summary>
+    /// Clears the saved tips and revealed letters of the level just won, so that the next level
+    /// does not restore them.
+    /// </summary>
+    public static void limparChavesSalvas()
+    {
+        PlayerPrefs.SetInt("Tip1View", 0);
+        PlayerPrefs.SetInt("Tip2View", 0);
+        PlayerPrefs.SetInt("Tip3View", 0);
+        PlayerPrefs.SetInt("letter1", 0);
+        PlayerPrefs.SetInt("letter2", 0);
+        PlayerPrefs.SetInt("letter3", 0);
+        PlayerPrefs.SetInt("letter4", 0);
+        PlayerPrefs.SetInt("letter5", 0);
+        PlayerPrefs.SetInt("letter6", 0);
+        PlayerPrefs.SetInt("letter7", 0);
+        PlayerPrefs.SetInt("letter8", 0);
+        PlayerPrefs.SetInt("letter9", 0);
+        PlayerPrefs.SetInt("letter10", 0);
+        PlayerPrefs.SetInt("letter11", 0);
+        PlayerPrefs.SetInt("letter12", 0);
+    }
+    /// <summary>
+    /// Leaves a clean state for the next level: the automatic advance and winLevel's OK both call it
+    /// before loading "level1".
+    /// </summary>
+    public static void limparLevel()
+    {
+        limparChavesSalvas();
+        // These fields are static and survive SceneManager.LoadScene. They have to be reset, or the
+        // next level would inherit the revealed letters, tips and typed fields of the one just won.
+        tip1Exibido = false; //Vai recarregar a Level1, e zerar todas as verificações de comando.
+        tip2Exibido = false;
+        tip3Exibido = false;
+        sorteado1 = false;
+        sorteado2 = false;
+        sorteado3 = false;
+        sorteado4 = false;
+        sorteado5 = false;
+        sorteado6 = false;
+        sorteado7 = false;
+        sorteado8 = false;
+        sorteado9 = false;
+        sorteado10 = false;
+        sorteado11 = false;
+        sorteado12 = false;
+        field1Typed = false;
+        field2Typed = false;
+        field3Typed = false;
+        field4Typed = false;
+        field5Typed = false;
+        field6Typed = false;
+        field7Typed = false;
+        field8Typed = false;
+        field9Typed = false;
+        field10Typed = false;
+        field11Typed = false;
+        field12Typed = false;
+        letter1INT = 0;
+        letter2INT = 0;
+        letter3INT = 0;
+        letter4INT = 0;
+        letter5INT = 0;
+        letter6INT = 0;
+        letter7INT = 0;
+        letter8INT = 0;
+        letter9INT = 0;
+        letter10INT = 0;
+        letter11INT = 0;
+        letter12INT = 0;
+        tip1ExibidoINT = 0;
+        tip2ExibidoINT = 0;
+        tip3ExibidoINT = 0;
+        ultimoTYped = false;
     }
     /// <summary>
     /// This restores purchases from the loaded INT values, where only the value 1 counts as bought.

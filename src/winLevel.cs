@@ -28,7 +28,9 @@ public class winLevel : MonoBehaviour
             if (contador >= 0.5f) {
                 contador = 0f;
 
-                // Increments before saving, so the stored progress is the level about to load.
+                // Leaves the same clean state as level1Control's automatic advance, then increments
+                // before saving, so the stored progress is the level about to load.
+                level1Control.limparLevel();
                 GameModeControlllerNEW.levelAtual++;
                 PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
                 SceneManager.LoadScene("level1");
