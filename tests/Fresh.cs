@@ -45,5 +45,14 @@ static class Fresh
         return host;
     }
 
+    /// <summary>The panel is open, and the button closes it with the block behind it.</summary>
+    public static Host Closes(this Host host, string panel, string button)
+    {
+        Assert.True(host.Visible(panel));
+        host.Do(button);
+        Assert.False(host.Visible(panel) || host.Visible("Block"));
+        return host;
+    }
+
     public static int Count(this Host host, string line) => host.printed.Count(l => l == line);
 }

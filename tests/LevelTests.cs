@@ -61,8 +61,7 @@ public class LevelTests
         Assert.True(host.Visible("WrongPanel"));
         Assert.Equal(1, host.Count("sound: wrong"));
         Assert.False(host.Visible("Slot5"));
-        host.Do("WrongOK");
-        Assert.False(host.Visible("WrongPanel") || host.Visible("Block"));
+        host.Closes("WrongPanel", "WrongOK");
         host.Type("OOOOO").Do("WrongOK").Type("TTTTT");
         Assert.Equal(0, host.Count("ad shown: intersticialVideo"));
         host.Do("WrongOK");
@@ -75,56 +74,43 @@ public class LevelTests
     public void BuyingATipCostsTwentyAndIsSaved()
     {
         var host = Fresh.AtLevel(1, ("Coins", 25)).Do("Tips");
-        Assert.True(host.Visible("TipsDialog"));
-        host.Do("TipsNo");
-        Assert.False(host.Visible("TipsDialog") || host.Visible("Block"));
+        host.Closes("TipsDialog", "TipsNo");
         host.Do("Tips", "TipsYes");
         Assert.True(host.Visible("Tip1") && !host.Visible("Tip2"));
         Assert.Equal("5", host.TextOf("Coins"));
         Assert.Equal((5, 1), (PlayerPrefs.GetInt("Coins"), PlayerPrefs.GetInt("Tip1View")));
         host.Do("Tips", "TipsYes");
-        Assert.True(host.Visible("NoGoldTips") && !host.Visible("Tip2"));
-        host.Do("NoGoldTipsOK");
-        Assert.False(host.Visible("NoGoldTips") || host.Visible("Block"));
+        Assert.False(host.Visible("Tip2"));
+        host.Closes("NoGoldTips", "NoGoldTipsOK");
 
         host = Fresh.AtLevel(1, ("Coins", 60), ("Tip1View", 1), ("Tip2View", 1), ("Tip3View", 1)).Do("Tips", "TipsYes");
-        Assert.True(host.Visible("LimitTips"));
         Assert.Equal("60", host.TextOf("Coins"));
-        host.Do("LimitTipsOK");
-        Assert.False(host.Visible("LimitTips") || host.Visible("Block"));
+        host.Closes("LimitTips", "LimitTipsOK");
     }
 
     [Fact]
     public void BuyingALetterCostsFortyAndRevealsAnUnrevealedOneThatIsSaved()
     {
         var host = Fresh.AtLevel(1, ("Coins", 80), ("letter5", 1), ("letter6", 1), ("letter7", 1), ("letter8", 1)).Do("Letter");
-        Assert.True(host.Visible("LetterDialog"));
-        host.Do("LetterNo");
-        Assert.False(host.Visible("LetterDialog") || host.Visible("Block"));
+        host.Closes("LetterDialog", "LetterNo");
         host.Do("Letter", "LetterYes");
         Assert.True(host.Visible("Revealed9"));
         Assert.Equal("T", host.TextOf("Revealed9"));
         Assert.Equal((40, 1), (PlayerPrefs.GetInt("Coins"), PlayerPrefs.GetInt("letter9")));
         Assert.Equal("40", host.TextOf("Coins"));
         host.Do("Letter", "LetterYes");
-        Assert.True(host.Visible("LimitLetters"));
         Assert.Equal("40", host.TextOf("Coins"));
-        host.Do("LimitLettersOK");
-        Assert.False(host.Visible("LimitLetters") || host.Visible("Block"));
+        host.Closes("LimitLetters", "LimitLettersOK");
 
         host = Fresh.AtLevel(1, ("Coins", 39)).Do("Letter", "LetterYes");
-        Assert.True(host.Visible("NoGoldLetter"));
-        host.Do("NoGoldLetterOK");
-        Assert.False(host.Visible("NoGoldLetter") || host.Visible("Block"));
+        host.Closes("NoGoldLetter", "NoGoldLetterOK");
     }
 
     [Fact]
     public void ShopShowsItsNoticeAndOkClosesIt()
     {
         var host = Fresh.AtLevel(1).Do("Shop");
-        Assert.True(host.Visible("ShopPanel"));
-        host.Do("ShopOK");
-        Assert.False(host.Visible("ShopPanel") || host.Visible("Block"));
+        host.Closes("ShopPanel", "ShopOK");
     }
 
     [Fact]
@@ -134,9 +120,7 @@ public class LevelTests
         Assert.Equal(1, host.Count("ad shown: rewardedVideo"));
         Assert.Equal("30", host.TextOf("Coins"));
         Assert.Equal(30, PlayerPrefs.GetInt("Coins"));
-        Assert.True(host.Visible("FreeCoinsPanel"));
-        host.Do("FreeCoinsOK");
-        Assert.False(host.Visible("FreeCoinsPanel") || host.Visible("Block"));
+        host.Closes("FreeCoinsPanel", "FreeCoinsOK");
     }
 
     [Fact]
@@ -153,8 +137,7 @@ public class LevelTests
     {
         var host = Fresh.AtLevel(1).Do("Options", "MoreGames");
         Assert.Equal(1, host.Count("open URL: https://play.google.com/store/search?q=samplestudio&c=apps"));
-        host.Do("OptionsX");
-        Assert.False(host.Visible("OptionsPanel") || host.Visible("Block"));
+        host.Closes("OptionsPanel", "OptionsX");
         host.Do("FreeCoins", "FreeCoinsOK", "Options", "MainMenu");
         Assert.Equal("menu", host.scene);
         Assert.Equal(30, PlayerPrefs.GetInt("Coins"));

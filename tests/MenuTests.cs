@@ -8,10 +8,7 @@ public class MenuTests
     public void NewGameAsksFirstThenWipesProgressAndStartsLevelOne()
     {
         var host = Fresh.Start(("levelAtual", 7), ("Coins", 90), ("letter5", 1)).Do("NewGame");
-        Assert.True(host.Visible("NewGamePanel"));
-        host.Do("No");
-        Assert.False(host.Visible("NewGamePanel"));
-        Assert.False(host.Visible("Block"));
+        host.Closes("NewGamePanel", "No");
 
         host.Do("NewGame", "Yes");
         Assert.Equal("level1", host.scene);
@@ -26,9 +23,7 @@ public class MenuTests
     public void ContinueWithNothingSavedOpensTheNoticeElseLoadsTheSavedLevelWithItsPurchases()
     {
         var host = Fresh.Start().Do("Continue");
-        Assert.True(host.Visible("NoSavedGamePanel"));
-        host.Do("OK");
-        Assert.False(host.Visible("NoSavedGamePanel"));
+        host.Closes("NoSavedGamePanel", "OK");
         Assert.Equal("menu", host.scene);
 
         host = Fresh.AtLevel(4, ("Coins", 70), ("Tip1View", 1), ("Tip2View", 1), ("letter6", 1));
