@@ -497,29 +497,11 @@ public class level1Control : MonoBehaviour
                     }
                     if (contadorWin >= 2f)
                     {
-                        // Level 20 is treated as the last level. It goes to the thank-you scene
-                        // without incrementing levelAtual or clearing the static flags.
-                        if (GameModeControlllerNEW.levelAtual == 20) //NO ULTIMO LEVEL, CARREGA A CENA DE AGRADECIMENTO
-                        {
-
-                            SceneManager.LoadScene("thankyou");
-                        }
-                        else
-                        {
-                            // The saved level is advanced before the reload, so the next session
-                            // also starts on the new level.
-                            GameModeControlllerNEW.levelAtual++;
-                            PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
-                            limparLevel();
-                            // Instance fields such as contadorWin and acertoMizeravi do not need
-                            // resetting, because the reload creates a new instance of this
-                            // component.
-                            contador8 = 0;
-
-                            // Every level reuses the scene "level1". The content differs only
-                            // through gabarito and GameModeControlllerNEW.levelAtual.
-                            SceneManager.LoadScene("level1");
-                        }
+                        // Instance fields such as contadorWin and acertoMizeravi do not need
+                        // resetting, because the next scene creates a new instance of this
+                        // component.
+                        contador8 = 0;
+                        avancarLevel();
                     }
                 }
                 else
@@ -1117,8 +1099,8 @@ public class level1Control : MonoBehaviour
         PlayerPrefs.SetInt("letter12", 0);
     }
     /// <summary>
-    /// Leaves a clean state for the next level: the automatic advance and winLevel's OK both call it
-    /// before loading "level1".
+    /// Leaves a clean state for whatever follows a won level: avancarLevel calls it before the scene
+    /// changes.
     /// </summary>
     public static void limparLevel()
     {
@@ -1168,6 +1150,29 @@ public class level1Control : MonoBehaviour
         tip2ExibidoINT = 0;
         tip3ExibidoINT = 0;
         ultimoTYped = false;
+    }
+    /// <summary>
+    /// Leaves the level just won, as the automatic advance and winLevel's OK both do: the clean state
+    /// of limparLevel first, then the thank-you scene after the last level (20, levelAtual unchanged),
+    /// else the next level.
+    /// </summary>
+    public static void avancarLevel()
+    {
+        limparLevel();
+        if (GameModeControlllerNEW.levelAtual == 20) //NO ULTIMO LEVEL, CARREGA A CENA DE AGRADECIMENTO
+        {
+            SceneManager.LoadScene("thankyou");
+        }
+        else
+        {
+            // The saved level is advanced before the reload, so the next session also starts on
+            // the new level.
+            GameModeControlllerNEW.levelAtual++;
+            PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
+            // Every level reuses the scene "level1". The content differs only through gabarito and
+            // GameModeControlllerNEW.levelAtual.
+            SceneManager.LoadScene("level1");
+        }
     }
     /// <summary>
     /// This restores purchases from the loaded INT values, where only the value 1 counts as bought.

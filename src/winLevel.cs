@@ -28,12 +28,9 @@ public class winLevel : MonoBehaviour
             if (contador >= 0.5f) {
                 contador = 0f;
 
-                // Leaves the same clean state as level1Control's automatic advance, then increments
-                // before saving, so the stored progress is the level about to load.
-                level1Control.limparLevel();
-                GameModeControlllerNEW.levelAtual++;
-                PlayerPrefs.SetInt("levelAtual", GameModeControlllerNEW.levelAtual);
-                SceneManager.LoadScene("level1");
+                // Goes where level1Control's automatic advance goes, in the same clean state: the
+                // next level, or the thank-you scene after level 20.
+                level1Control.avancarLevel();
 
                 liberarContador = false;
             }

@@ -48,10 +48,19 @@ public class LevelTests
     }
 
     [Fact]
-    public void LevelTwentyLeadsToTheThankYouScene()
+    public void LevelTwentyLeadsToTheThankYouSceneAndANewGameFromThereStartsUnplayed()
     {
-        var host = Fresh.AtLevel(20).Type("PHANTOM").Do("wait 2");
+        var host = Fresh.AtLevel(20).Type("PHANTOM").Do("WinOK");
+        Assert.Equal(("thankyou", 20), (host.scene, PlayerPrefs.GetInt("levelAtual")));
+        host = Fresh.AtLevel(20).Type("PHANTOM").Do("wait 2");
         Assert.Equal("thankyou", host.scene);
+        host.Do("Menu", "NewGame", "Yes", "wait 3");
+        Assert.Equal("LEVEL 01", host.TextOf("LevelLabel"));
+        for (var i = 5; i <= 9; i++) Assert.False(host.Visible("Slot" + i));
+        Assert.False(host.Visible("WinPanel"));
+        Assert.Equal(1, host.Count("sound: win"));
+        host.Type("ROBOT");
+        Assert.True(host.Visible("WinPanel"));
     }
 
     [Fact]
