@@ -72,10 +72,12 @@ public class Host
         go.AddComponent(typeof(Text));
     }
 
-    /// <summary>Assigns the fields that the row fills, and binds its button's calls.</summary>
+    /// <summary>Gives the row's text its starting value, assigns the fields that the row fills, and
+    /// binds its button's calls.</summary>
     void Fill(string[] row)
     {
         var go = Find(row[0]);
+        if (row.Length > 6) go.GetComponent<Text>().text = row[6];
         foreach (var target in Words(row[4]))
         {
             var (script, field) = (target.Split('.')[0], target.Split('.')[1]);

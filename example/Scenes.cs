@@ -1,5 +1,6 @@
-// The scenes of ../shared/SCENES.md as data, one table per scene; Unity keeps them in scene files.
-// A row: objects | parent | on or off | what it holds | the fields it fills | the methods a click calls.
+// The game's three scenes as data, one table per scene; Unity keeps them in scene files.
+// A row: objects | parent | on or off | what it holds | the fields it fills | the methods a click calls
+// [| the text that the scene file holds, until a script writes it].
 //  - "12 Slot#" stands for Slot1 .. Slot12 (# is the number in every column); several names share a row.
 //  - holds: text, image, renderer, or a script of src/; a row with calls is a button, with a label text.
 //  - fills "Script.field": that script on this object, else every one in the scene; "*.field": every
@@ -12,19 +13,19 @@ public static class Scenes
         "Menu||on|tapToPlay GameModeControlllerNEW||",
         "Languages||on|ButLinguagens||",
         "ResetSave||on|resetSave||resetSave.clickSave",
-        "NewGame||on||tapToPlay.button1Text|tapToPlay.clicouEmNew",
-        "Continue||on||tapToPlay.button2Text|tapToPlay.continueGame tapToPlay.resetaFIeldTypeds",
-        "Language||on||tapToPlay.button3Text|tapToPlay.clicouLanguage",
-        "Quit||on||tapToPlay.button4Text|tapToPlay.quit",
+        "NewGame||on||tapToPlay.button1Text|tapToPlay.clicouEmNew|New Game",
+        "Continue||on||tapToPlay.button2Text|tapToPlay.continueGame tapToPlay.resetaFIeldTypeds|Continue",
+        "Language||on||tapToPlay.button3Text|tapToPlay.clicouLanguage|   Language",
+        "Quit||on||tapToPlay.button4Text|tapToPlay.quit|Quit Game",
         "usaBand||on|renderer|tapToPlay.@|",
         "BrasilBand EspanhaBand RussiaBand IndiaBand ItaliaBand TurquiaBand AlemanhaBand PoloniaBand||off|renderer|tapToPlay.@|",
         "Notice||off|text|tapToPlay.textoAviso|",
-        "Loading||off|text|tapToPlay.loadingText|",
+        "Loading||off|text|tapToPlay.loadingText||Loading...",
         "Block||off|image|tapToPlay.panelBlock|",
         "NewGamePanel||off|image|tapToPlay.panelNovoGame|",
-        "ResetGameText|NewGamePanel|on|text|tapToPlay.textoResetGame|",
-        "Yes|NewGamePanel|on||tapToPlay.Yes|tapToPlay.clicouEmSimPanel",
-        "No|NewGamePanel|on||tapToPlay.No|tapToPlay.clicouEmNaoPanel",
+        "ResetGameText|NewGamePanel|on|text|tapToPlay.textoResetGame||Would you like to begin a new Game? All the progress that you have gotten will be lost!",
+        "Yes|NewGamePanel|on||tapToPlay.Yes|tapToPlay.clicouEmSimPanel|Yes",
+        "No|NewGamePanel|on||tapToPlay.No|tapToPlay.clicouEmNaoPanel|No",
         "NoSavedGamePanel||off|image|tapToPlay.panelNoGamesSaved|",
         "OK|NoSavedGamePanel|on|||tapToPlay.clicouOKNogamesSaved",
         "English||on|||ButLinguagens.clicouEmEnglish",
@@ -54,7 +55,7 @@ public static class Scenes
         "12 Revealed#|Rectangle#|off|text|level1Control.CorrectLetter#|",
         "10 Button#||on||level1Control.LetraButton#|level1.clickButtonSelected#",
         "C||on|||level1.clickButton_C",
-        "Loading||off|text|level1Control.loadingtext winLevel.Loading|",
+        "Loading||off|text|level1Control.loadingtext winLevel.Loading||Loading...",
         "Block||off|image|*.panelBLOCK *.panelBlock *.PanelBlock *.blockImage *.panalBLockImage|",
         "Tips||on|but_Tips|traducaoLevel1.tipsButtonText|but_Tips.clicouEmTips",
         "TipsDialog||off|image panelComprarTips|but_Tips.panelComprarTips panelComprarTips.panelComprarTIpss noCoinsTipsOK.panelBuyTips|",
@@ -70,8 +71,8 @@ public static class Scenes
         "Letter||on|but_Aletter|traducaoLevel1.LetterButtonText|but_Aletter.clicouEmLetter",
         "LetterDialog||off|image panelComprarAletter|but_Aletter.panelBuyAletter panelComprarAletter.panelComprarletter noCoinsLetterOK.panelBuyLetter|",
         "panelLetterQuestion|LetterDialog|on|text|traducaoLevel1.@|",
-        "LetterYes|LetterDialog|on|||panelComprarAletter.clicouEmSim",
-        "LetterNo|LetterDialog|on|||panelComprarAletter.clicouEmNo",
+        "LetterYes|LetterDialog|on||traducaoLevel1.panelLetterYes|panelComprarAletter.clicouEmSim",
+        "LetterNo|LetterDialog|on||traducaoLevel1.panelLetterNo|panelComprarAletter.clicouEmNo",
         "NoGoldLetter||off|image noCoinsLetterOK|panelComprarAletter.panelNoGoldletter noCoinsLetterOK.panelNoCoins|",
         "panelNoGoldLetter|NoGoldLetter|on|text|traducaoLevel1.@|",
         "NoGoldLetterOK|NoGoldLetter|on|||noCoinsLetterOK.clicouEmOK",
