@@ -12,7 +12,8 @@ using UnityEngine.UI;
 
 public class Host
 {
-    public const int FramesPerSecond = 60;
+    /// <summary>60 here; a test may set a slower device's rate.</summary>
+    public int FramesPerSecond = 60;
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
     public string scene { get; private set; }

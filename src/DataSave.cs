@@ -112,8 +112,8 @@ public class DataSave : MonoBehaviour
     {
         PlayerPrefs.SetInt("Coins", GameModeControlllerNEW.coinAtual);
 
-        // Tips are saved as a chain. Tip2View is written only when tip 1 is shown, and Tip3View
-        // only when tip 2 is. Otherwise the later keys keep whatever value they last held.
+        // Tips are saved as a chain. A tip that is not shown is saved as 0 together with every tip
+        // after it, so no later key keeps an earlier 1.
         if(level1Control.tip1Exibido == true)
             {
                 PlayerPrefs.SetInt("Tip1View", 1);
@@ -130,9 +130,12 @@ public class DataSave : MonoBehaviour
                     }
                 }else{
                     PlayerPrefs.SetInt("Tip2View", 0);
+                    PlayerPrefs.SetInt("Tip3View", 0);
                 }
             }else{
                 PlayerPrefs.SetInt("Tip1View", 0);
+                PlayerPrefs.SetInt("Tip2View", 0);
+                PlayerPrefs.SetInt("Tip3View", 0);
             }
 
         // Each revealed letter is stored as 1, otherwise 0. Load reads these back into the

@@ -1284,9 +1284,8 @@ public class level1 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// This handler writes a fixed letter C, not a gabarito value, and never compares it with the
-	/// expected letter. The slot's flag is always set to false, so a position filled through this
-	/// button is never recorded as correct, whatever gabarito expects there.
+	/// This handler writes a fixed letter C, not a gabarito value, and records the slot as correct
+	/// when gabarito expects C there.
 	/// </summary>
 	public void clickButton_C(){
 		sourceButton.PlayOneShot (somButton);
@@ -1296,45 +1295,43 @@ public class level1 : MonoBehaviour {
 		if (!level1Control.field1Typed) {
 			field1.text = "C";
 			field1.gameObject.SetActive (true);
-			// The slot's flag is forced to false without any comparison, overwriting whatever an
-			// earlier letter in this slot had recorded.
-			field1Correto = false;
+			field1Correto = gabarito.char1Correto == "C";
 			// Marking this slot typed sends the next tap, from any handler, to the following slot.
 			level1Control.field1Typed = true;
 		} else if (!level1Control.field2Typed) {
 			field2.text = "C";
 			field2.gameObject.SetActive (true);
-			field2Correto = false;
+			field2Correto = gabarito.char2Correto == "C";
 			level1Control.field2Typed = true;
 		} else if (!level1Control.field3Typed) {
 			field3.text = "C";
 			field3.gameObject.SetActive (true);
-			field3Correto = false;
+			field3Correto = gabarito.char3Correto == "C";
 			level1Control.field3Typed = true;
 		} else if (!level1Control.field4Typed) {
 			field4.text = "C";
 			field4.gameObject.SetActive (true);
-			field4Correto = false;
+			field4Correto = gabarito.char4Correto == "C";
 			level1Control.field4Typed = true;
 		} else if (!level1Control.field5Typed) {
 			field5.text = "C";
 			field5.gameObject.SetActive (true);
-			field5Correto = false;
+			field5Correto = gabarito.char5Correto == "C";
 			level1Control.field5Typed = true;
 		} else if (!level1Control.field6Typed) {
 			field6.text = "C";
 			field6.gameObject.SetActive (true);
-			field6Correto = false;
+			field6Correto = gabarito.char6Correto == "C";
 			level1Control.field6Typed = true;
 		} else if (!level1Control.field7Typed) {
 			field7.text = "C";
 			field7.gameObject.SetActive (true);
-			field7Correto = false;
+			field7Correto = gabarito.char7Correto == "C";
 			level1Control.field7Typed = true;
 		} else if (!level1Control.field8Typed) {
 			field8.text = "C";
 			field8.gameObject.SetActive (true);
-			field8Correto = false;
+			field8Correto = gabarito.char8Correto == "C";
 			// Slot 8 is the last slot this handler can fill; slots 9 to 12 are only reachable
 			// through the numbered handlers.
 			level1Control.field8Typed = true;

@@ -244,8 +244,7 @@ public class level1Control : MonoBehaviour
                 field3Typed = true;
                 field4Typed = true;
             }
-            // For 4 chars, slots 5-8 stay visible. This is the only length that also rewrites
-            // textoPergunta.
+            // For 4 chars, slots 5-8 stay visible.
             if (gabarito.numeroDeCharsResposta == 4)
             {
                 print("num char = 4 executando");
@@ -261,7 +260,6 @@ public class level1Control : MonoBehaviour
                 field2Typed = true;
                 field3Typed = true;
                 field4Typed = true;
-                textoPergunta.text = "Funcionou!!!";
             }
             // For 5 chars, slots 5-9 stay visible.
             if (gabarito.numeroDeCharsResposta == 5)
@@ -472,11 +470,11 @@ public class level1Control : MonoBehaviour
                     // the win into three steps: feedback at once, save reset at 1 second, and
                     // scene change at 2 seconds.
                     contadorWin = contadorWin + 1 * Time.deltaTime;
-                    // The 0.025 limit restricts the sound, the panels and the ad request to the
-                    // first frame or frames of the win. Example: a first frame of 0.016 s plays
-                    // the sound once, and the next frame reaches 0.032 s and skips it. A first
-                    // frame longer than 0.025 s skips this feedback entirely.
-                    if (contadorWin <= 0.025f)
+                    // Comparing with this frame's deltaTime restricts the sound, the panels and
+                    // the ad request to the first frame of the win, at any frame rate. Example: a
+                    // first frame of 0.033 s plays the sound once, and the next frame reaches
+                    // 0.066 s and skips it.
+                    if (contadorWin <= Time.deltaTime)
                     {
                         sourceWin.PlayOneShot(somWin);
                         panelWinLvL1.gameObject.SetActive(true);
@@ -512,7 +510,7 @@ public class level1Control : MonoBehaviour
                     contadorLooser = contadorLooser + 1 * Time.deltaTime;
                     // This is the same first-frame window as the win feedback. It plays the wrong
                     // sound, shows panelWrong and clears ultimoTYped so the check stops repeating.
-                    if (contadorLooser <= 0.025f)
+                    if (contadorLooser <= Time.deltaTime)
                     {
                         print("wrong! Try Again!");
                         sourceLooser.PlayOneShot(somLooser);
@@ -1261,8 +1259,8 @@ public class level1Control : MonoBehaviour
     void OnApplicationQuit()
     {
         PlayerPrefs.SetInt("Coins", GameModeControlllerNEW.coinAtual);
-        // The tip keys are nested. Tip2View is written only when tip 1 is shown, and Tip3View only
-        // when tips 1 and 2 are shown. Otherwise the inner keys keep their earlier saved values.
+        // The tip keys are nested. A tip that is not shown is saved as 0 together with every tip
+        // after it, so no inner key keeps an earlier saved 1.
         if (tip1Exibido == true)
         {
             PlayerPrefs.SetInt("Tip1View", 1);
@@ -1281,11 +1279,14 @@ public class level1Control : MonoBehaviour
             else
             {
                 PlayerPrefs.SetInt("Tip2View", 0);
+                PlayerPrefs.SetInt("Tip3View", 0);
             }
         }
         else
         {
             PlayerPrefs.SetInt("Tip1View", 0);
+            PlayerPrefs.SetInt("Tip2View", 0);
+            PlayerPrefs.SetInt("Tip3View", 0);
         }
 
 

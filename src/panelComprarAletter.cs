@@ -132,9 +132,8 @@ public class panelComprarAletter : MonoBehaviour {
                         panelBlock.gameObject.SetActive(false);
 
                         PlayerPrefs.SetInt("Coins", GameModeControlllerNEW.coinAtual);
-                        // Tip flags are saved as a chain. A later tip is written only when the
-                        // earlier one is shown, so a stale later key can remain set after an
-                        // earlier one is cleared.
+                        // Tip flags are saved as a chain. A tip that is not shown is saved as 0
+                        // together with every tip after it.
                         if (level1Control.tip1Exibido)
                         {
                             PlayerPrefs.SetInt("Tip1View", 1);
@@ -154,11 +153,14 @@ public class panelComprarAletter : MonoBehaviour {
                             else
                             {
                                 PlayerPrefs.SetInt("Tip2View", 0);
+                                PlayerPrefs.SetInt("Tip3View", 0);
                             }
                         }
                         else
                         {
                             PlayerPrefs.SetInt("Tip1View", 0);
+                            PlayerPrefs.SetInt("Tip2View", 0);
+                            PlayerPrefs.SetInt("Tip3View", 0);
                         }
 
                         // Each revealed-letter flag is saved as 1 or 0 under keys letter1 to

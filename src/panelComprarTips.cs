@@ -128,6 +128,7 @@ public class panelComprarTips : MonoBehaviour {
                             else
                             {
                                 PlayerPrefs.SetInt("Tip2View", 0);
+                                PlayerPrefs.SetInt("Tip3View", 0);
                             }
                         }
                         else

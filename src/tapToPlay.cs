@@ -208,6 +208,7 @@ public class tapToPlay : MonoBehaviour {
         // language or level, so the coin count afterwards reads as 0 because the key is missing.
         // The SetInt calls that follow recreate the tip and letter keys as 0.
         PlayerPrefs.DeleteAll();
+        GameModeControlllerNEW.coinAtual = 0;
         level1Control.tip1Exibido = false;
         level1Control.tip2Exibido = false;
         level1Control.tip3Exibido = false;

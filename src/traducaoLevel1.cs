@@ -320,8 +320,7 @@ public class traducaoLevel1 : MonoBehaviour
         //Alemao
         if (GameModeControlllerNEW.linguagemINT == 7)
         {
-            // Index 7 is German. Both limit labels get the same letters message, so the tips limit
-            // dialog does not mention tips.
+            // Index 7 is German.
             tip1Texto.text = "Tipp 1: Diese Sportart ist in Nordamerika sehr bekannt.";
             tip2Texto.text = "Tipp 2: Wenn Sie sich Oma anschauen, werden Sie ihre Leidenschaft für den Sport sehen!";
             tip3Texto.text = "Tipp 3: Bei dieser Sportart wird ein kleiner Ball verwendet";
@@ -345,9 +344,7 @@ public class traducaoLevel1 : MonoBehaviour
             panelShopSoon.text = "Shop in zukünftigen Updates erhältlich!";
             panelGotCoins.text = "Glückwunsch! \n Wenn Sie die AD gesehen haben, haben Sie 30 Goldmünzen bekommen!";
             panelLimiteLetter.text = "Limit der Buchstaben erreicht!";
-            // This is the same string as panelLimiteLetter, so the two dialogs cannot be told
-            // apart by their text in this language.
-            panelLimiteTips.text = "Limit der Buchstaben erreicht!";
+            panelLimiteTips.text = "Limit der Tipps erreicht!";
 
             levelText.text = "NIVEAU 01";
             OptionsPanelTitle.text = "Optionen";
@@ -383,8 +380,7 @@ public class traducaoLevel1 : MonoBehaviour
             panelShopSoon.text = "Kupuj w przyszłej aktualizacji!";
             panelGotCoins.text = "Gratulacje! \n Jeśli obejrzałeś AD, dostałeś 30 złotych monet!";
             panelLimiteLetter.text = "Limit osiągniętych listów!";
-            // This repeats the letters-limit text, as the German branch does.
-            panelLimiteTips.text = "Limit osiągniętych listów!";
+            panelLimiteTips.text = "Limit osiągniętych wskazówek!";
 
             levelText.text = "POZIOM 01";
             OptionsPanelTitle.text = "Opcje";

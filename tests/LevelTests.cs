@@ -30,6 +30,8 @@ public class LevelTests
         Assert.Equal("R", host.TextOf("Slot5"));
         Assert.Equal("C", host.TextOf("Slot6"));
         Assert.True(host.Visible("Slot5") && host.Visible("Slot6") && !host.Visible("Slot7"));
+        host = Fresh.AtLevel(5).Do("C").Type("RAFTING");
+        Assert.True(host.Visible("WinPanel"));
     }
 
     [Fact]
@@ -45,6 +47,11 @@ public class LevelTests
         Assert.Equal(2, PlayerPrefs.GetInt("levelAtual"));
         host.Do("wait 1");
         Assert.False(host.Visible("Slot5") || host.Visible("Revealed5") || host.Visible("Tip1"));
+        host = Fresh.AtLevel(1);
+        host.FramesPerSecond = 30;
+        host.Type("ROBOT");
+        Assert.True(host.Visible("WinPanel"));
+        Assert.Equal(1, host.Count("sound: win"));
     }
 
     [Fact]
@@ -77,6 +84,11 @@ public class LevelTests
         Assert.Equal(1, host.Count("ad shown: intersticialVideo"));
         host.Type("ROBOT");
         Assert.True(host.Visible("WinPanel"));
+        host = Fresh.AtLevel(1);
+        host.FramesPerSecond = 30;
+        host.Type("ROBOR");
+        Assert.True(host.Visible("WrongPanel") && !host.Visible("Slot5"));
+        Assert.Equal(1, host.Count("sound: wrong"));
     }
 
     [Fact]

@@ -33,17 +33,19 @@ public class RulesTests
     }
 
     [Fact]
-    public void TipsAreSavedAsAChainThatStopsAtTheFirstHiddenTip()
+    public void ASavedHiddenTipHidesTheTipsAfterIt()
     {
         var host = Fresh.AtLevel(1, ("Tip1View", 1), ("Tip2View", 1), ("Tip3View", 1));
         level1Control.tip2Exibido = false;
         DataSave.liberarSave = true;
         host.Run(1);
-        Assert.Equal((1, 0, 1), (PlayerPrefs.GetInt("Tip1View"), PlayerPrefs.GetInt("Tip2View"), PlayerPrefs.GetInt("Tip3View")));
+        Assert.Equal((1, 0, 0), (PlayerPrefs.GetInt("Tip1View"), PlayerPrefs.GetInt("Tip2View"), PlayerPrefs.GetInt("Tip3View")));
+        PlayerPrefs.SetInt("Tip2View", 1);
+        PlayerPrefs.SetInt("Tip3View", 1);
         level1Control.tip1Exibido = false;
         DataSave.liberarSave = true;
         host.Run(1);
-        Assert.Equal((0, 0, 1), (PlayerPrefs.GetInt("Tip1View"), PlayerPrefs.GetInt("Tip2View"), PlayerPrefs.GetInt("Tip3View")));
+        Assert.Equal((0, 0, 0), (PlayerPrefs.GetInt("Tip1View"), PlayerPrefs.GetInt("Tip2View"), PlayerPrefs.GetInt("Tip3View")));
     }
 
     [Fact]
