@@ -30,7 +30,7 @@ public class UnityAds : MonoBehaviour
     {
         if (liberarMoeda == true)
         {
-            ShowRewardedAd2();
+            ShowRewardedAd();
             liberarMoeda = false;
         }
         if(liberarIntersticial == true)
@@ -43,7 +43,7 @@ public class UnityAds : MonoBehaviour
     /// <summary>
     /// Shows nothing and pays nothing when the "rewardedVideo" placement is not ready.
     /// </summary>
-    public void ShowRewardedAd2()
+    public void ShowRewardedAd()
     {
         if (Advertisement.IsReady("rewardedVideo"))
         {
