@@ -67,13 +67,11 @@ public class level1 : MonoBehaviour {
 			// This is a plain equality test against the expected letter for position 1. No
 			// normalisation is done here, so any difference in the value counts as wrong.
 			if (gabarito.Button1Letra == gabarito.char1Correto) {
-				// This is qualified with the class name here and unqualified in every other
-				// branch; both forms refer to the same static flag.
-				level1.field1Correto = true;
+				field1Correto = true;
 			} else {
 				// The flag is written as false as well as true, so filling a slot again replaces
 				// an earlier result instead of keeping a stale true.
-				level1.field1Correto = false;
+				field1Correto = false;
 			}
 			// Setting the typed flag after writing the slot is what moves the next tap on to slot
 			// 2. Because this is an else-if chain, setting it here does not affect the tests
